@@ -146,5 +146,18 @@ namespace AlraLio.ColorEnumerations
 				Assert.IsNotNull(ex.Message);
 			}
 		}
+
+		/// <summary>
+		/// UNKNOWN and REFERENCE are the two values that do not count as specified.
+		/// </summary>
+		[Test]
+		public void TestIsCalSpaceSpecified()
+		{
+			Assert.AreEqual(true, CalSpaceTypeUtility.IsCalSpaceSpecified(ECalSpaceType.ALRALIO08));
+			Assert.AreEqual(true, CalSpaceTypeUtility.IsCalSpaceSpecified(ECalSpaceType.FORMER_XR));
+			Assert.AreEqual(true, CalSpaceTypeUtility.IsCalSpaceSpecified(ECalSpaceType.FORMER_GT));
+			Assert.AreEqual(false, CalSpaceTypeUtility.IsCalSpaceSpecified(ECalSpaceType.UNKNOWN));
+			Assert.AreEqual(false, CalSpaceTypeUtility.IsCalSpaceSpecified(ECalSpaceType.REFERENCE));
+		}
 	}
 }

@@ -1,3 +1,4 @@
+using System;
 using NUnit.Framework;
 
 namespace AlraLio.ColorEnumerations
@@ -28,6 +29,34 @@ namespace AlraLio.ColorEnumerations
 			Assert.AreEqual(TMeasuredCalSpaceType.CS_FORMER_XR, MeasuredCalSpaceTypeUtility.GetTMeasuredCalSpaceType(ECalSpaceType.FORMER_XR));
 			Assert.AreEqual(TMeasuredCalSpaceType.CS_ALRALIO08_GA, MeasuredCalSpaceTypeUtility.GetTMeasuredCalSpaceType(ECalSpaceType.ALRALIO08));
 			Assert.AreEqual(TMeasuredCalSpaceType.CS_UNKNOWN, MeasuredCalSpaceTypeUtility.GetTMeasuredCalSpaceType(ECalSpaceType.UNKNOWN));
+		}
+
+		/// <summary>
+		/// REFERENCE has no measured counterpart, and a value outside the measured members has no
+		/// plain one: both are refused.
+		/// </summary>
+		[Test]
+		public void TestConversionRefusals()
+		{
+			try
+			{
+				MeasuredCalSpaceTypeUtility.GetTMeasuredCalSpaceType(ECalSpaceType.REFERENCE);
+				Assert.Fail("Should have thrown");
+			}
+			catch (ArgumentOutOfRangeException ex)
+			{
+				Assert.IsNotNull(ex.Message);
+			}
+
+			try
+			{
+				MeasuredCalSpaceTypeUtility.GetCalSpaceType((TMeasuredCalSpaceType)3);
+				Assert.Fail("Should have thrown");
+			}
+			catch (ArgumentOutOfRangeException ex)
+			{
+				Assert.IsNotNull(ex.Message);
+			}
 		}
 	}
 }
